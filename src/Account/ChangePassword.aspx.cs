@@ -1,0 +1,11 @@
+using System;
+
+namespace ODemoApp.Account
+{
+    public partial class ChangePassword : System.Web.UI.Page 
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}
