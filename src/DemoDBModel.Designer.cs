@@ -1,3 +1,8 @@
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DemoDBModel", "FK_myScores_MSAMEvents", "LiveEvents", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ODemoApp.LiveEvent), "EventScores", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ODemoApp.EventScore), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DemoDBModel", "FK_LiveEvents_UserGroups", "UserGroups", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ODemoApp.UserGroup), "LiveEvents", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ODemoApp.LiveEvent), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DemoDBModel", "FK_MSAMEvents_Presenters", "Presenters", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ODemoApp.Presenter), "LiveEvents", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ODemoApp.LiveEvent), true)]
+
 namespace ODemoApp
 {
     #region Contexts
@@ -5,7 +10,7 @@ namespace ODemoApp
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public partial class DemoDBEntities : global::System.Data.Objects.ObjectContext
+    public partial class DemoDBEntities : global::System.Data.Entity.Core.Objects.ObjectContext
     {
         #region Constructors
         /// <summary>
@@ -29,7 +34,7 @@ namespace ODemoApp
         /// <summary>
         /// Initialize a new DemoDBEntities object.
         /// </summary>
-        public DemoDBEntities(global::System.Data.EntityClient.EntityConnection connection) : base(connection, "DemoDBEntities")
+        public DemoDBEntities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : base(connection, "DemoDBEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
             OnContextCreated();
@@ -44,7 +49,7 @@ namespace ODemoApp
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<EventScore> EventScores
+        public global::System.Data.Entity.Core.Objects.ObjectSet<EventScore> EventScores
         {
             get
             {
@@ -55,12 +60,12 @@ namespace ODemoApp
                 return _EventScores;
             }
         }
-        private global::System.Data.Objects.ObjectSet<EventScore> _EventScores;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<EventScore> _EventScores;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<LiveEvent> LiveEvents
+        public global::System.Data.Entity.Core.Objects.ObjectSet<LiveEvent> LiveEvents
         {
             get
             {
@@ -71,12 +76,12 @@ namespace ODemoApp
                 return _LiveEvents;
             }
         }
-        private global::System.Data.Objects.ObjectSet<LiveEvent> _LiveEvents;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<LiveEvent> _LiveEvents;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Presenter> Presenters
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Presenter> Presenters
         {
             get
             {
@@ -87,12 +92,12 @@ namespace ODemoApp
                 return _Presenters;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Presenter> _Presenters;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Presenter> _Presenters;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Session> Sessions
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Session> Sessions
         {
             get
             {
@@ -103,12 +108,12 @@ namespace ODemoApp
                 return _Sessions;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Session> _Sessions;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Session> _Sessions;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<UserGroup> UserGroups
+        public global::System.Data.Entity.Core.Objects.ObjectSet<UserGroup> UserGroups
         {
             get
             {
@@ -119,12 +124,12 @@ namespace ODemoApp
                 return _UserGroups;
             }
         }
-        private global::System.Data.Objects.ObjectSet<UserGroup> _UserGroups;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<UserGroup> _UserGroups;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Webcast> Webcasts
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Webcast> Webcasts
         {
             get
             {
@@ -135,7 +140,7 @@ namespace ODemoApp
                 return _Webcasts;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Webcast> _Webcasts;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Webcast> _Webcasts;
 
         #endregion
         #region AddTo Methods
@@ -196,36 +201,36 @@ namespace ODemoApp
         /// <param name="zip">No Metadata Documentation available.</param>
         /// <param name="nGroups">No Metadata Documentation available.</param>
         /// <param name="nGroupType">No Metadata Documentation available.</param>
-        public global::System.Data.Objects.ObjectResult<GetGroupsByZip_Result> GetGroupsByZip(global::System.String zip, global::System.Nullable<global::System.Int32> nGroups, global::System.Nullable<global::System.Int32> nGroupType)
+        public global::System.Data.Entity.Core.Objects.ObjectResult<GetGroupsByZip_Result> GetGroupsByZip(global::System.String zip, global::System.Nullable<global::System.Int32> nGroups, global::System.Nullable<global::System.Int32> nGroupType)
         {
-            global::System.Data.Objects.ObjectParameter zipParameter;
+            global::System.Data.Entity.Core.Objects.ObjectParameter zipParameter;
             if (zip != null)
             {
-                zipParameter = new global::System.Data.Objects.ObjectParameter("zip", zip);
+                zipParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("zip", zip);
             }
             else
             {
-                zipParameter = new global::System.Data.Objects.ObjectParameter("zip", typeof(global::System.String));
+                zipParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("zip", typeof(global::System.String));
             }
     
-            global::System.Data.Objects.ObjectParameter nGroupsParameter;
+            global::System.Data.Entity.Core.Objects.ObjectParameter nGroupsParameter;
             if (nGroups.HasValue)
             {
-                nGroupsParameter = new global::System.Data.Objects.ObjectParameter("nGroups", nGroups);
+                nGroupsParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("nGroups", nGroups);
             }
             else
             {
-                nGroupsParameter = new global::System.Data.Objects.ObjectParameter("nGroups", typeof(global::System.Int32));
+                nGroupsParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("nGroups", typeof(global::System.Int32));
             }
     
-            global::System.Data.Objects.ObjectParameter nGroupTypeParameter;
+            global::System.Data.Entity.Core.Objects.ObjectParameter nGroupTypeParameter;
             if (nGroupType.HasValue)
             {
-                nGroupTypeParameter = new global::System.Data.Objects.ObjectParameter("nGroupType", nGroupType);
+                nGroupTypeParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("nGroupType", nGroupType);
             }
             else
             {
-                nGroupTypeParameter = new global::System.Data.Objects.ObjectParameter("nGroupType", typeof(global::System.Int32));
+                nGroupTypeParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("nGroupType", typeof(global::System.Int32));
             }
     
             return base.ExecuteFunction<GetGroupsByZip_Result>("GetGroupsByZip", zipParameter, nGroupsParameter, nGroupTypeParameter);
@@ -239,10 +244,10 @@ namespace ODemoApp
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DemoDBModel", Name="EventScore")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DemoDBModel", Name="EventScore")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class EventScore : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class EventScore : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -262,7 +267,7 @@ namespace ODemoApp
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -276,7 +281,7 @@ namespace ODemoApp
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -300,7 +305,7 @@ namespace ODemoApp
         private global::System.Nullable<double> _C7s;
         private global::System.Nullable<double> _C6s;
         private global::System.Nullable<global::System.Int32> _EventID;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> EventID
         {
@@ -312,13 +317,13 @@ namespace ODemoApp
             {
                 OnEventIDChanging(value);
                 ReportPropertyChanging("EventID");
-                _EventID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EventID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EventID");
                 OnEventIDChanged();
             }
         }
         private global::System.Nullable<global::System.DateTime> _EventDate;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> C5s
         {
@@ -330,12 +335,12 @@ namespace ODemoApp
             {
                 OnC5sChanging(value);
                 ReportPropertyChanging("C5s");
-                _C5s = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C5s = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C5s");
                 OnC5sChanged();
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> C4s
         {
@@ -347,12 +352,12 @@ namespace ODemoApp
             {
                 OnC4sChanging(value);
                 ReportPropertyChanging("C4s");
-                _C4s = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C4s = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C4s");
                 OnC4sChanged();
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> EventDate
         {
@@ -364,13 +369,13 @@ namespace ODemoApp
             {
                 OnEventDateChanging(value);
                 ReportPropertyChanging("EventDate");
-                _EventDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EventDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EventDate");
                 OnEventDateChanged();
             }
         }
         private global::System.String _Fiscal;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Fiscal
         {
@@ -382,13 +387,13 @@ namespace ODemoApp
             {
                 OnFiscalChanging(value);
                 ReportPropertyChanging("Fiscal");
-                _Fiscal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Fiscal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Fiscal");
                 OnFiscalChanged();
             }
         }
         private global::System.String _Type;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Type
         {
@@ -400,13 +405,13 @@ namespace ODemoApp
             {
                 OnTypeChanging(value);
                 ReportPropertyChanging("Type");
-                _Type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Type");
                 OnTypeChanged();
             }
         }
         private global::System.String _City;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String City
         {
@@ -418,12 +423,12 @@ namespace ODemoApp
             {
                 OnCityChanging(value);
                 ReportPropertyChanging("City");
-                _City = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _City = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("City");
                 OnCityChanged();
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Reg
         {
@@ -435,12 +440,12 @@ namespace ODemoApp
             {
                 OnRegChanging(value);
                 ReportPropertyChanging("Reg");
-                _Reg = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Reg = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Reg");
                 OnRegChanged();
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> C9s
         {
@@ -452,12 +457,12 @@ namespace ODemoApp
             {
                 OnC9sChanging(value);
                 ReportPropertyChanging("C9s");
-                _C9s = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C9s = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C9s");
                 OnC9sChanged();
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> C8s
         {
@@ -469,12 +474,12 @@ namespace ODemoApp
             {
                 OnC8sChanging(value);
                 ReportPropertyChanging("C8s");
-                _C8s = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C8s = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C8s");
                 OnC8sChanged();
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> C7s
         {
@@ -486,12 +491,12 @@ namespace ODemoApp
             {
                 OnC7sChanging(value);
                 ReportPropertyChanging("C7s");
-                _C7s = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C7s = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C7s");
                 OnC7sChanged();
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> C6s
         {
@@ -503,12 +508,12 @@ namespace ODemoApp
             {
                 OnC6sChanging(value);
                 ReportPropertyChanging("C6s");
-                _C6s = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C6s = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C6s");
                 OnC6sChanged();
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> C3s
         {
@@ -520,12 +525,12 @@ namespace ODemoApp
             {
                 OnC3sChanging(value);
                 ReportPropertyChanging("C3s");
-                _C3s = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C3s = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C3s");
                 OnC3sChanged();
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> C2s
         {
@@ -537,12 +542,12 @@ namespace ODemoApp
             {
                 OnC2sChanging(value);
                 ReportPropertyChanging("C2s");
-                _C2s = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C2s = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C2s");
                 OnC2sChanged();
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> C1s
         {
@@ -554,12 +559,12 @@ namespace ODemoApp
             {
                 OnC1sChanging(value);
                 ReportPropertyChanging("C1s");
-                _C1s = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C1s = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C1s");
                 OnC1sChanged();
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> C0s
         {
@@ -571,12 +576,12 @@ namespace ODemoApp
             {
                 OnC0sChanging(value);
                 ReportPropertyChanging("C0s");
-                _C0s = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C0s = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C0s");
                 OnC0sChanged();
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Sum
         {
@@ -588,12 +593,12 @@ namespace ODemoApp
             {
                 OnSumChanging(value);
                 ReportPropertyChanging("Sum");
-                _Sum = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Sum = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Sum");
                 OnSumChanged();
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Attend
         {
@@ -605,12 +610,12 @@ namespace ODemoApp
             {
                 OnAttendChanging(value);
                 ReportPropertyChanging("Attend");
-                _Attend = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Attend = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Attend");
                 OnAttendChanged();
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Avg
         {
@@ -622,12 +627,12 @@ namespace ODemoApp
             {
                 OnAvgChanging(value);
                 ReportPropertyChanging("Avg");
-                _Avg = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Avg = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Avg");
                 OnAvgChanged();
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Score
         {
@@ -639,12 +644,12 @@ namespace ODemoApp
             {
                 OnScoreChanging(value);
                 ReportPropertyChanging("Score");
-                _Score = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Score = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Score");
                 OnScoreChanged();
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> DropOff
         {
@@ -656,7 +661,7 @@ namespace ODemoApp
             {
                 OnDropOffChanging(value);
                 ReportPropertyChanging("DropOff");
-                _DropOff = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DropOff = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DropOff");
                 OnDropOffChanged();
             }
@@ -717,17 +722,17 @@ namespace ODemoApp
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DemoDBModel", "FK_myScores_MSAMEvents", "LiveEvents")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DemoDBModel", "FK_myScores_MSAMEvents", "LiveEvents")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public LiveEvent LiveEvent
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LiveEvent>("DemoDBModel.FK_myScores_MSAMEvents", "LiveEvents").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LiveEvent>("DemoDBModel.FK_myScores_MSAMEvents", "LiveEvents").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LiveEvent>("DemoDBModel.FK_myScores_MSAMEvents", "LiveEvents").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LiveEvent>("DemoDBModel.FK_myScores_MSAMEvents", "LiveEvents").Value = value;
             }
         }
         /// <summary>
@@ -735,21 +740,312 @@ namespace ODemoApp
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<LiveEvent> LiveEventReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<LiveEvent> LiveEventReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LiveEvent>("DemoDBModel.FK_myScores_MSAMEvents", "LiveEvents");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LiveEvent>("DemoDBModel.FK_myScores_MSAMEvents", "LiveEvents");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LiveEvent>("DemoDBModel.FK_myScores_MSAMEvents", "LiveEvents", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LiveEvent>("DemoDBModel.FK_myScores_MSAMEvents", "LiveEvents", value);
                 }
             }
         }
 
+        #endregion
+    }
+
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DemoDBModel", Name="Webcast")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class Webcast : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new Webcast object.
+        /// </summary>
+        /// <param name="id">Initial value of the id property.</param>
+        public static Webcast CreateWebcast(global::System.Int32 id)
+        {
+            Webcast webcast = new Webcast();
+            webcast.id = id;
+            return webcast;
+        }
+
+        #endregion
+        #region Primitive Properties
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 id
+        {
+            get
+            {
+                return _id;
+            }
+            set
+            {
+                if (_id != value)
+                {
+                    OnidChanging(value);
+                    ReportPropertyChanging("id");
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("id");
+                    OnidChanged();
+                }
+            }
+        }
+        private global::System.Int32 _id;
+        partial void OnidChanging(global::System.Int32 value);
+        partial void OnidChanged();
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String Title
+        {
+            get
+            {
+                return _Title;
+            }
+            set
+            {
+                OnTitleChanging(value);
+                ReportPropertyChanging("Title");
+                _Title = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("Title");
+                OnTitleChanged();
+            }
+        }
+        private global::System.String _Title;
+        partial void OnTitleChanging(global::System.String value);
+        partial void OnTitleChanged();
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.DateTime> StartDate
+        {
+            get
+            {
+                return _StartDate;
+            }
+            set
+            {
+                OnStartDateChanging(value);
+                ReportPropertyChanging("StartDate");
+                _StartDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("StartDate");
+                OnStartDateChanged();
+            }
+        }
+        private global::System.Nullable<global::System.DateTime> _StartDate;
+        partial void OnStartDateChanging(global::System.Nullable<global::System.DateTime> value);
+        partial void OnStartDateChanged();
+        #endregion
+    }
+
+    #endregion
+    #region ComplexTypes
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DemoDBModel", Name="GetGroupsByZip_Result")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class GetGroupsByZip_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new GetGroupsByZip_Result object.
+        /// </summary>
+        /// <param name="groupID">Initial value of the GroupID property.</param>
+        /// <param name="groupName">Initial value of the GroupName property.</param>
+        public static GetGroupsByZip_Result CreateGetGroupsByZip_Result(global::System.Int32 groupID, global::System.String groupName)
+        {
+            GetGroupsByZip_Result getGroupsByZip_Result = new GetGroupsByZip_Result();
+            getGroupsByZip_Result.GroupID = groupID;
+            getGroupsByZip_Result.GroupName = groupName;
+            return getGroupsByZip_Result;
+        }
+
+        #endregion
+        #region Primitive Properties
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 GroupID
+        {
+            get
+            {
+                return _GroupID;
+            }
+            set
+            {
+                OnGroupIDChanging(value);
+                ReportPropertyChanging("GroupID");
+                _GroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("GroupID");
+                OnGroupIDChanged();
+            }
+        }
+        private global::System.Int32 _GroupID;
+        partial void OnGroupIDChanging(global::System.Int32 value);
+        partial void OnGroupIDChanged();
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String GroupName
+        {
+            get
+            {
+                return _GroupName;
+            }
+            set
+            {
+                OnGroupNameChanging(value);
+                ReportPropertyChanging("GroupName");
+                _GroupName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("GroupName");
+                OnGroupNameChanged();
+            }
+        }
+        private global::System.String _GroupName;
+        partial void OnGroupNameChanging(global::System.String value);
+        partial void OnGroupNameChanged();
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String City
+        {
+            get
+            {
+                return _City;
+            }
+            set
+            {
+                OnCityChanging(value);
+                ReportPropertyChanging("City");
+                _City = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("City");
+                OnCityChanged();
+            }
+        }
+        private global::System.String _City;
+        partial void OnCityChanging(global::System.String value);
+        partial void OnCityChanged();
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String State
+        {
+            get
+            {
+                return _State;
+            }
+            set
+            {
+                OnStateChanging(value);
+                ReportPropertyChanging("State");
+                _State = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("State");
+                OnStateChanged();
+            }
+        }
+        private global::System.String _State;
+        partial void OnStateChanging(global::System.String value);
+        partial void OnStateChanged();
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String Zip
+        {
+            get
+            {
+                return _Zip;
+            }
+            set
+            {
+                OnZipChanging(value);
+                ReportPropertyChanging("Zip");
+                _Zip = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("Zip");
+                OnZipChanged();
+            }
+        }
+        private global::System.String _Zip;
+        partial void OnZipChanging(global::System.String value);
+        partial void OnZipChanged();
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String GroupURL
+        {
+            get
+            {
+                return _GroupURL;
+            }
+            set
+            {
+                OnGroupURLChanging(value);
+                ReportPropertyChanging("GroupURL");
+                _GroupURL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("GroupURL");
+                OnGroupURLChanged();
+            }
+        }
+        private global::System.String _GroupURL;
+        partial void OnGroupURLChanging(global::System.String value);
+        partial void OnGroupURLChanged();
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Double> Distance
+        {
+            get
+            {
+                return _Distance;
+            }
+            set
+            {
+                OnDistanceChanging(value);
+                ReportPropertyChanging("Distance");
+                _Distance = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("Distance");
+                OnDistanceChanged();
+            }
+        }
+        private global::System.Nullable<global::System.Double> _Distance;
+        partial void OnDistanceChanging(global::System.Nullable<global::System.Double> value);
+        partial void OnDistanceChanged();
         #endregion
     }
 

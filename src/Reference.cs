@@ -4,10 +4,10 @@ namespace ODemoApp {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DemoDBModel", Name="LiveEvent")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DemoDBModel", Name="LiveEvent")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class LiveEvent : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class LiveEvent : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new LiveEvent object.
         /// </summary>
@@ -25,7 +25,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 id {
             get {
                 // The getter returns the field directly. A key set by CreateLiveEvent is visible
@@ -44,7 +44,7 @@ namespace ODemoApp {
                     ReportPropertyChanging("id");
                     // For a non-nullable Int32, SetValidValue has nothing to reject and passes the
                     // value through.
-                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id");
                     OnidChanged();
                 }
@@ -58,7 +58,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int64> WWEID {
             get {
                 return _WWEID;
@@ -71,7 +71,7 @@ namespace ODemoApp {
                 ReportPropertyChanging("WWEID");
                 // Nullable Int64 is wider than the Int32 keys used elsewhere in this model. Keep
                 // it as Int64 to avoid overflow on large values.
-                _WWEID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _WWEID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("WWEID");
                 OnWWEIDChanged();
             }
@@ -84,7 +84,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> GroupID {
             get {
                 return _GroupID;
@@ -94,7 +94,7 @@ namespace ODemoApp {
                 // UserGroup navigation, so setting one does not update the other here.
                 OnGroupIDChanging(value);
                 ReportPropertyChanging("GroupID");
-                _GroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _GroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("GroupID");
                 OnGroupIDChanged();
             }
@@ -107,7 +107,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> StartDate {
             get {
                 return _StartDate;
@@ -117,7 +117,7 @@ namespace ODemoApp {
                 ReportPropertyChanging("StartDate");
                 // Null means no start date is known. Sorting or filtering by date must decide
                 // where null rows go.
-                _StartDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StartDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StartDate");
                 OnStartDateChanged();
             }
@@ -130,7 +130,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String EventType {
             get {
                 return _EventType;
@@ -140,7 +140,7 @@ namespace ODemoApp {
                 ReportPropertyChanging("EventType");
                 // The true argument lets null through, matching IsNullable=true on the attribute.
                 // Empty strings are stored as given.
-                _EventType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EventType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EventType");
                 OnEventTypeChanged();
             }
@@ -153,7 +153,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String City {
             get {
                 return _City;
@@ -161,7 +161,7 @@ namespace ODemoApp {
             set {
                 OnCityChanging(value);
                 ReportPropertyChanging("City");
-                _City = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _City = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("City");
                 OnCityChanged();
             }
@@ -174,7 +174,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String State {
             get {
                 return _State;
@@ -182,7 +182,7 @@ namespace ODemoApp {
             set {
                 OnStateChanging(value);
                 ReportPropertyChanging("State");
-                _State = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _State = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("State");
                 OnStateChanged();
             }
@@ -195,7 +195,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Area {
             get {
                 return _Area;
@@ -203,7 +203,7 @@ namespace ODemoApp {
             set {
                 OnAreaChanging(value);
                 ReportPropertyChanging("Area");
-                _Area = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Area = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Area");
                 OnAreaChanged();
             }
@@ -216,7 +216,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Region {
             get {
                 return _Region;
@@ -224,7 +224,7 @@ namespace ODemoApp {
             set {
                 OnRegionChanging(value);
                 ReportPropertyChanging("Region");
-                _Region = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Region = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Region");
                 OnRegionChanged();
             }
@@ -237,7 +237,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Venue {
             get {
                 return _Venue;
@@ -245,7 +245,7 @@ namespace ODemoApp {
             set {
                 OnVenueChanging(value);
                 ReportPropertyChanging("Venue");
-                _Venue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Venue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Venue");
                 OnVenueChanged();
             }
@@ -258,7 +258,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String VenueAddress {
             get {
                 return _VenueAddress;
@@ -268,7 +268,7 @@ namespace ODemoApp {
                 ReportPropertyChanging("VenueAddress");
                 // The venue address columns are separate from City and State above. An event may
                 // carry both sets with different values.
-                _VenueAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _VenueAddress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("VenueAddress");
                 OnVenueAddressChanged();
             }
@@ -281,7 +281,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String VenueCity {
             get {
                 return _VenueCity;
@@ -289,7 +289,7 @@ namespace ODemoApp {
             set {
                 OnVenueCityChanging(value);
                 ReportPropertyChanging("VenueCity");
-                _VenueCity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _VenueCity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("VenueCity");
                 OnVenueCityChanged();
             }
@@ -302,7 +302,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String VenueState {
             get {
                 return _VenueState;
@@ -310,7 +310,7 @@ namespace ODemoApp {
             set {
                 OnVenueStateChanging(value);
                 ReportPropertyChanging("VenueState");
-                _VenueState = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _VenueState = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("VenueState");
                 OnVenueStateChanged();
             }
@@ -323,7 +323,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String VenueZip {
             get {
                 return _VenueZip;
@@ -331,7 +331,7 @@ namespace ODemoApp {
             set {
                 OnVenueZipChanging(value);
                 ReportPropertyChanging("VenueZip");
-                _VenueZip = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _VenueZip = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("VenueZip");
                 OnVenueZipChanged();
             }
@@ -344,7 +344,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> PresenterID {
             get {
                 return _PresenterID;
@@ -354,7 +354,7 @@ namespace ODemoApp {
                 // Changing it does not refresh either.
                 OnPresenterIDChanging(value);
                 ReportPropertyChanging("PresenterID");
-                _PresenterID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PresenterID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PresenterID");
                 OnPresenterIDChanged();
             }
@@ -367,7 +367,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Presenter {
             get {
                 return _Presenter;
@@ -377,7 +377,7 @@ namespace ODemoApp {
                 // PresenterName is not copied here by any code in this class.
                 OnPresenterChanging(value);
                 ReportPropertyChanging("Presenter");
-                _Presenter = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Presenter = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Presenter");
                 OnPresenterChanged();
             }
@@ -390,7 +390,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String BackupPresenter {
             get {
                 return _BackupPresenter;
@@ -398,7 +398,7 @@ namespace ODemoApp {
             set {
                 OnBackupPresenterChanging(value);
                 ReportPropertyChanging("BackupPresenter");
-                _BackupPresenter = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BackupPresenter = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("BackupPresenter");
                 OnBackupPresenterChanged();
             }
@@ -411,7 +411,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> Registered {
             get {
                 return _Registered;
@@ -421,7 +421,7 @@ namespace ODemoApp {
                 ReportPropertyChanging("Registered");
                 // Registered is a nullable count. Null is distinct from zero, so totals should not
                 // treat a missing value as 0 without meaning to.
-                _Registered = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Registered = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Registered");
                 OnRegisteredChanged();
             }
@@ -434,7 +434,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Tier {
             get {
                 return _Tier;
@@ -442,7 +442,7 @@ namespace ODemoApp {
             set {
                 OnTierChanging(value);
                 ReportPropertyChanging("Tier");
-                _Tier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Tier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Tier");
                 OnTierChanged();
             }
@@ -455,7 +455,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> Lat {
             get {
                 return _Lat;
@@ -465,7 +465,7 @@ namespace ODemoApp {
                 ReportPropertyChanging("Lat");
                 // Decimal keeps the stored coordinate exact rather than binary-rounded. Null means
                 // no location, so map code must handle a missing Lat.
-                _Lat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Lat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Lat");
                 OnLatChanged();
             }
@@ -478,7 +478,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> Long {
             get {
                 return _Long;
@@ -488,7 +488,7 @@ namespace ODemoApp {
                 ReportPropertyChanging("Long");
                 // Long is a nullable decimal. Only a pair with both Lat and Long set gives a
                 // usable point.
-                _Long = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Long = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Long");
                 OnLongChanged();
             }
@@ -505,19 +505,19 @@ namespace ODemoApp {
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DemoDBModel", "FK_myScores_MSAMEvents", "EventScores")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DemoDBModel", "FK_myScores_MSAMEvents", "EventScores")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<EventScore> EventScores {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<EventScore> EventScores {
             get {
                 // The relationship and role names must match the DemoDBModel names exactly. A
                 // mismatch fails at runtime, not at compile time.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EventScore>("DemoDBModel.FK_myScores_MSAMEvents", "EventScores");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EventScore>("DemoDBModel.FK_myScores_MSAMEvents", "EventScores");
             }
             set {
                 // A null assignment is ignored, so this setter never clears the collection.
                 // Clear() or Remove() on the returned collection does that.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EventScore>("DemoDBModel.FK_myScores_MSAMEvents", "EventScores", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EventScore>("DemoDBModel.FK_myScores_MSAMEvents", "EventScores", value);
                 }
             }
         }
@@ -525,7 +525,7 @@ namespace ODemoApp {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DemoDBModel", "FK_LiveEvents_UserGroups", "UserGroups")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DemoDBModel", "FK_LiveEvents_UserGroups", "UserGroups")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -533,10 +533,10 @@ namespace ODemoApp {
             get {
                 // Returns null when no UserGroup is attached or the reference has not been loaded.
                 // Null here does not by itself mean the GroupID column is empty.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserGroup>("DemoDBModel.FK_LiveEvents_UserGroups", "UserGroups").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserGroup>("DemoDBModel.FK_LiveEvents_UserGroups", "UserGroups").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserGroup>("DemoDBModel.FK_LiveEvents_UserGroups", "UserGroups").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserGroup>("DemoDBModel.FK_LiveEvents_UserGroups", "UserGroups").Value = value;
             }
         }
         /// <summary>
@@ -544,16 +544,16 @@ namespace ODemoApp {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<UserGroup> UserGroupReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<UserGroup> UserGroupReference {
             get {
                 // Exposes the EntityReference so callers can call Load() or check IsLoaded before
                 // reading UserGroup.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserGroup>("DemoDBModel.FK_LiveEvents_UserGroups", "UserGroups");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserGroup>("DemoDBModel.FK_LiveEvents_UserGroups", "UserGroups");
             }
             set {
                 // Null is ignored; setting UserGroup to null is how the link is removed.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<UserGroup>("DemoDBModel.FK_LiveEvents_UserGroups", "UserGroups", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<UserGroup>("DemoDBModel.FK_LiveEvents_UserGroups", "UserGroups", value);
                 }
             }
         }
@@ -561,7 +561,7 @@ namespace ODemoApp {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DemoDBModel", "FK_MSAMEvents_Presenters", "Presenters")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DemoDBModel", "FK_MSAMEvents_Presenters", "Presenters")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -570,10 +570,10 @@ namespace ODemoApp {
                 // Presenter1 is the navigation to the Presenter entity. It is distinct from the
                 // Presenter string column and from PresenterID, and nothing in this class keeps
                 // the three in agreement.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Presenter>("DemoDBModel.FK_MSAMEvents_Presenters", "Presenters").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Presenter>("DemoDBModel.FK_MSAMEvents_Presenters", "Presenters").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Presenter>("DemoDBModel.FK_MSAMEvents_Presenters", "Presenters").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Presenter>("DemoDBModel.FK_MSAMEvents_Presenters", "Presenters").Value = value;
             }
         }
         /// <summary>
@@ -581,16 +581,16 @@ namespace ODemoApp {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Presenter> Presenter1Reference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Presenter> Presenter1Reference {
             get {
                 // Same relationship as Presenter1. Use it to load or inspect the reference without
                 // touching Value.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Presenter>("DemoDBModel.FK_MSAMEvents_Presenters", "Presenters");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Presenter>("DemoDBModel.FK_MSAMEvents_Presenters", "Presenters");
             }
             set {
                 // A null assignment is ignored rather than detaching the reference.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Presenter>("DemoDBModel.FK_MSAMEvents_Presenters", "Presenters", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Presenter>("DemoDBModel.FK_MSAMEvents_Presenters", "Presenters", value);
                 }
             }
         }
@@ -600,10 +600,10 @@ namespace ODemoApp {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DemoDBModel", Name="Presenter")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DemoDBModel", Name="Presenter")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Presenter : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Presenter : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new Presenter object.
         /// </summary>
@@ -623,7 +623,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 PresenterID {
             get {
                 return _PresenterID;
@@ -635,7 +635,7 @@ namespace ODemoApp {
                 if (_PresenterID != value) {
                     OnPresenterIDChanging(value);
                     ReportPropertyChanging("PresenterID");
-                    _PresenterID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PresenterID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PresenterID");
                     OnPresenterIDChanged();
                 }
@@ -649,7 +649,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String PresenterName {
             get {
                 return _PresenterName;
@@ -659,7 +659,7 @@ namespace ODemoApp {
                 ReportPropertyChanging("PresenterName");
                 // The false argument makes SetValidValue throw on null, matching IsNullable=false.
                 // A Presenter cannot hold a null name, even before it is saved.
-                _PresenterName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PresenterName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PresenterName");
                 OnPresenterNameChanged();
             }
@@ -672,7 +672,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Title {
             get {
                 return _Title;
@@ -680,7 +680,7 @@ namespace ODemoApp {
             set {
                 OnTitleChanging(value);
                 ReportPropertyChanging("Title");
-                _Title = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Title = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Title");
                 OnTitleChanged();
             }
@@ -693,7 +693,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ImageURL {
             get {
                 return _ImageURL;
@@ -703,7 +703,7 @@ namespace ODemoApp {
                 ReportPropertyChanging("ImageURL");
                 // ImageURL is stored as free text. The setter accepts any string, including null
                 // and empty.
-                _ImageURL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImageURL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ImageURL");
                 OnImageURLChanged();
             }
@@ -716,7 +716,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String District {
             get {
                 return _District;
@@ -724,7 +724,7 @@ namespace ODemoApp {
             set {
                 OnDistrictChanging(value);
                 ReportPropertyChanging("District");
-                _District = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _District = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("District");
                 OnDistrictChanged();
             }
@@ -741,17 +741,17 @@ namespace ODemoApp {
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DemoDBModel", "FK_MSAMEvents_Presenters", "LiveEvents")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DemoDBModel", "FK_MSAMEvents_Presenters", "LiveEvents")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<LiveEvent> LiveEvents {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<LiveEvent> LiveEvents {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<LiveEvent>("DemoDBModel.FK_MSAMEvents_Presenters", "LiveEvents");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<LiveEvent>("DemoDBModel.FK_MSAMEvents_Presenters", "LiveEvents");
             }
             set {
                 // Null is ignored, as on the other collection setters. InitializeRelatedCollection
                 // attaches the given collection to this end of FK_MSAMEvents_Presenters.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<LiveEvent>("DemoDBModel.FK_MSAMEvents_Presenters", "LiveEvents", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<LiveEvent>("DemoDBModel.FK_MSAMEvents_Presenters", "LiveEvents", value);
                 }
             }
         }
@@ -761,10 +761,10 @@ namespace ODemoApp {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DemoDBModel", Name="Session")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DemoDBModel", Name="Session")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Session : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Session : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new Session object.
         /// </summary>
@@ -780,7 +780,7 @@ namespace ODemoApp {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 SessionID {
             get {
@@ -793,7 +793,7 @@ namespace ODemoApp {
                 if (_SessionID != value) {
                     OnSessionIDChanging(value);
                     ReportPropertyChanging("SessionID");
-                    _SessionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SessionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("SessionID");
                     OnSessionIDChanged();
                 }
@@ -806,7 +806,7 @@ namespace ODemoApp {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> ConfID {
             get {
@@ -816,7 +816,7 @@ namespace ODemoApp {
                 OnConfIDChanging(value);
                 ReportPropertyChanging("ConfID");
                 // ConfID is a plain nullable column with no navigation property on this type.
-                _ConfID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ConfID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ConfID");
                 OnConfIDChanged();
             }
@@ -829,7 +829,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Timeslot {
             get {
                 return _Timeslot;
@@ -837,7 +837,7 @@ namespace ODemoApp {
             set {
                 OnTimeslotChanging(value);
                 ReportPropertyChanging("Timeslot");
-                _Timeslot = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Timeslot = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Timeslot");
                 OnTimeslotChanged();
             }
@@ -849,7 +849,7 @@ namespace ODemoApp {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Session1 {
             get {
@@ -860,7 +860,7 @@ namespace ODemoApp {
                 // Session. It is a plain string column.
                 OnSession1Changing(value);
                 ReportPropertyChanging("Session1");
-                _Session1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Session1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Session1");
                 OnSession1Changed();
             }
@@ -873,7 +873,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Abstract {
             get {
                 return _Abstract;
@@ -881,7 +881,7 @@ namespace ODemoApp {
             set {
                 OnAbstractChanging(value);
                 ReportPropertyChanging("Abstract");
-                _Abstract = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Abstract = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Abstract");
                 OnAbstractChanged();
             }
@@ -893,7 +893,7 @@ namespace ODemoApp {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Link {
             get {
@@ -902,7 +902,7 @@ namespace ODemoApp {
             set {
                 OnLinkChanging(value);
                 ReportPropertyChanging("Link");
-                _Link = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Link = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Link");
                 OnLinkChanged();
             }
@@ -915,7 +915,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> SpeakerID {
             get {
                 return _SpeakerID;
@@ -925,7 +925,7 @@ namespace ODemoApp {
                 ReportPropertyChanging("SpeakerID");
                 // SpeakerID is not linked to Presenter by any navigation in this class. Matching
                 // it to a PresenterID is left to the caller.
-                _SpeakerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SpeakerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SpeakerID");
                 OnSpeakerIDChanged();
             }
@@ -939,10 +939,10 @@ namespace ODemoApp {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DemoDBModel", Name="UserGroup")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DemoDBModel", Name="UserGroup")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class UserGroup : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class UserGroup : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new UserGroup object.
         /// </summary>
@@ -961,7 +961,7 @@ namespace ODemoApp {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 GroupID {
             get {
@@ -973,7 +973,7 @@ namespace ODemoApp {
                 if (_GroupID != value) {
                     OnGroupIDChanging(value);
                     ReportPropertyChanging("GroupID");
-                    _GroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _GroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("GroupID");
                     OnGroupIDChanged();
                 }
@@ -987,7 +987,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String GroupName {
             get {
                 return _GroupName;
@@ -997,7 +997,7 @@ namespace ODemoApp {
                 ReportPropertyChanging("GroupName");
                 // The false argument rejects null the same way as PresenterName. Code that builds
                 // a UserGroup without a name fails here rather than at save time.
-                _GroupName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _GroupName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("GroupName");
                 OnGroupNameChanged();
             }
@@ -1009,7 +1009,7 @@ namespace ODemoApp {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String GroupType {
             get {
@@ -1018,7 +1018,7 @@ namespace ODemoApp {
             set {
                 OnGroupTypeChanging(value);
                 ReportPropertyChanging("GroupType");
-                _GroupType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _GroupType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("GroupType");
                 OnGroupTypeChanged();
             }
@@ -1030,7 +1030,7 @@ namespace ODemoApp {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SourceName {
             get {
@@ -1039,7 +1039,7 @@ namespace ODemoApp {
             set {
                 OnSourceNameChanging(value);
                 ReportPropertyChanging("SourceName");
-                _SourceName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SourceName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SourceName");
                 OnSourceNameChanged();
             }
@@ -1052,7 +1052,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String MtgLoc {
             get {
                 return _MtgLoc;
@@ -1061,7 +1061,7 @@ namespace ODemoApp {
                 OnMtgLocChanging(value);
                 ReportPropertyChanging("MtgLoc");
                 // MtgLoc is free text, separate from the structured address columns that follow.
-                _MtgLoc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MtgLoc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MtgLoc");
                 OnMtgLocChanged();
             }
@@ -1073,7 +1073,7 @@ namespace ODemoApp {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String AddrLine1 {
             get {
@@ -1084,7 +1084,7 @@ namespace ODemoApp {
                 ReportPropertyChanging("AddrLine1");
                 // The address lines, City, State and Zip are independent nullable strings. Any
                 // subset may be empty.
-                _AddrLine1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _AddrLine1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("AddrLine1");
                 OnAddrLine1Changed();
             }
@@ -1097,7 +1097,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String AddrLine2 {
             get {
                 return _AddrLine2;
@@ -1105,7 +1105,7 @@ namespace ODemoApp {
             set {
                 OnAddrLine2Changing(value);
                 ReportPropertyChanging("AddrLine2");
-                _AddrLine2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _AddrLine2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("AddrLine2");
                 OnAddrLine2Changed();
             }
@@ -1118,7 +1118,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String City {
             get {
                 return _City;
@@ -1128,7 +1128,7 @@ namespace ODemoApp {
                 ReportPropertyChanging("City");
                 // UserGroup has its own City column, independent of the City on any LiveEvent
                 // linked to the group.
-                _City = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _City = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("City");
                 OnCityChanged();
             }
@@ -1140,7 +1140,7 @@ namespace ODemoApp {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String State {
             get {
@@ -1149,7 +1149,7 @@ namespace ODemoApp {
             set {
                 OnStateChanging(value);
                 ReportPropertyChanging("State");
-                _State = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _State = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("State");
                 OnStateChanged();
             }
@@ -1161,7 +1161,7 @@ namespace ODemoApp {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Zip {
             get {
@@ -1170,7 +1170,7 @@ namespace ODemoApp {
             set {
                 OnZipChanging(value);
                 ReportPropertyChanging("Zip");
-                _Zip = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Zip = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Zip");
                 OnZipChanged();
             }
@@ -1183,7 +1183,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Region {
             get {
                 return _Region;
@@ -1191,7 +1191,7 @@ namespace ODemoApp {
             set {
                 OnRegionChanging(value);
                 ReportPropertyChanging("Region");
-                _Region = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Region = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Region");
                 OnRegionChanged();
             }
@@ -1203,7 +1203,7 @@ namespace ODemoApp {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String GroupURL {
             get {
@@ -1213,7 +1213,7 @@ namespace ODemoApp {
                 OnGroupURLChanging(value);
                 ReportPropertyChanging("GroupURL");
                 // GroupURL is free text, as ImageURL; the setter does not check its format.
-                _GroupURL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _GroupURL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("GroupURL");
                 OnGroupURLChanged();
             }
@@ -1226,7 +1226,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> Lat {
             get {
                 return _Lat;
@@ -1236,7 +1236,7 @@ namespace ODemoApp {
                 ReportPropertyChanging("Lat");
                 // Nullable decimal, as on LiveEvent. A group with null Lat or Long has no
                 // position.
-                _Lat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Lat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Lat");
                 OnLatChanged();
             }
@@ -1248,7 +1248,7 @@ namespace ODemoApp {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> Long {
             get {
@@ -1257,7 +1257,7 @@ namespace ODemoApp {
             set {
                 OnLongChanging(value);
                 ReportPropertyChanging("Long");
-                _Long = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Long = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Long");
                 OnLongChanged();
             }
@@ -1270,7 +1270,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Double> Distance {
             get {
                 return _Distance;
@@ -1280,7 +1280,7 @@ namespace ODemoApp {
                 ReportPropertyChanging("Distance");
                 // Distance is a Double, unlike the Decimal coordinates. Comparing it with values
                 // derived from Lat and Long mixes the two types, so convert explicitly.
-                _Distance = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Distance = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Distance");
                 OnDistanceChanged();
             }
@@ -1293,7 +1293,7 @@ namespace ODemoApp {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> Deleted {
             get {
                 return _Deleted;
@@ -1303,7 +1303,7 @@ namespace ODemoApp {
                 ReportPropertyChanging("Deleted");
                 // Deleted is a nullable Int32, not a bool. The rows are kept, so a query has to
                 // filter on this column itself.
-                _Deleted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Deleted = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Deleted");
                 OnDeletedChanged();
             }
@@ -1320,17 +1320,17 @@ namespace ODemoApp {
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DemoDBModel", "FK_LiveEvents_UserGroups", "LiveEvents")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DemoDBModel", "FK_LiveEvents_UserGroups", "LiveEvents")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<LiveEvent> LiveEvents {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<LiveEvent> LiveEvents {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<LiveEvent>("DemoDBModel.FK_LiveEvents_UserGroups", "LiveEvents");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<LiveEvent>("DemoDBModel.FK_LiveEvents_UserGroups", "LiveEvents");
             }
             set {
                 // Null is ignored. The collection passed in is bound to the LiveEvents end of
                 // FK_LiveEvents_UserGroups for this group.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<LiveEvent>("DemoDBModel.FK_LiveEvents_UserGroups", "LiveEvents", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<LiveEvent>("DemoDBModel.FK_LiveEvents_UserGroups", "LiveEvents", value);
                 }
             }
         }
