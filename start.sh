@@ -13,7 +13,10 @@ for db in DemoDB aspnetdb; do
 done
 RUN=$(mktemp -d /tmp/odemoapp.XXXXXX)
 sed -e "s|@PORT@|$PORT|g; s|@FASTCGI_PORT@|$FASTCGI_PORT|g; s|@ROOT@|$ROOT/src|g; s|@RUN@|$RUN|g" nginx.conf > "$RUN/nginx.conf"
-fastcgi-mono-server4 "/applications=/:$ROOT/src/" "/socket=tcp:127.0.0.1:$FASTCGI_PORT" > "$RUN/fastcgi.log" 2>&1 &
+# Mono.Data.Sqlite (the membership provider's) and System.Data.SQLite (Entity Framework's) must share one
+# SQLite library: two copies in one process clash. Mono's config maps sqlite3 to the one in src/bin/.
+sed "s|target=\"libsqlite3.so.0\"|target=\"$ROOT/src/bin/SQLite.Interop.dll\"|" /etc/mono/config > "$RUN/mono-config"
+MONO_CONFIG="$RUN/mono-config" fastcgi-mono-server4 "/applications=/:$ROOT/src/" "/socket=tcp:127.0.0.1:$FASTCGI_PORT" > "$RUN/fastcgi.log" 2>&1 &
 FASTCGI=$!
 nginx -c "$RUN/nginx.conf" -p "$RUN" &
 NGINX=$!
