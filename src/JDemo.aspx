@@ -17,7 +17,7 @@
                 for (var i = 0; i < groups.length; i++) {
                     var g = groups[i];
                     results.appendChild(document.createElement("li")).textContent =
-                        g.GroupName + ", " + g.City + ", " + g.State + " (" + g.Distance.toFixed(1) + " miles)";
+                        [g.GroupName, g.City, g.State].filter(Boolean).join(", ") + " (" + g.Distance.toFixed(1) + " miles)";
                 }
             };
             request.send();
