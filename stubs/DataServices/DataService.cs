@@ -199,11 +199,12 @@ namespace System.Data.Services
         // An entity or complex object is written with its scalar properties only.
         private static object Describe(object item)
         {
-            if (item == null || !ScalarProperties(item.GetType()).Any())
+            List<PropertyInfo> properties = item == null ? null : ScalarProperties(item.GetType()).ToList();
+            if (properties == null || properties.Count == 0)
             {
                 return item;
             }
-            return ScalarProperties(item.GetType()).ToDictionary(p => p.Name, p => p.GetValue(item, null));
+            return properties.ToDictionary(p => p.Name, p => p.GetValue(item, null));
         }
 
         private static IEnumerable<PropertyInfo> ScalarProperties(Type type)
