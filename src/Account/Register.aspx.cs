@@ -9,6 +9,11 @@ namespace ODemoApp.Account
         protected void Page_Load(object sender, EventArgs e)
         {
             RegisterUser.ContinueDestinationPageUrl = Request.QueryString["ReturnUrl"];
+            Uri continueUri;
+            if (!Uri.TryCreate(Request.Url, RegisterUser.ContinueDestinationPageUrl, out continueUri) || continueUri.GetLeftPart(UriPartial.Authority) != Request.Url.GetLeftPart(UriPartial.Authority))
+            {
+                RegisterUser.ContinueDestinationPageUrl = String.Empty;
+            }
         }
 
         protected void RegisterUser_CreatedUser(object sender, EventArgs e)

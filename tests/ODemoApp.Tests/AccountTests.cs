@@ -54,6 +54,18 @@ namespace ODemoApp.Tests
         }
 
         [Fact]
+        public void AReturnUrlOnAnotherSiteLandsOnTheHomePage()
+        {
+            using (Browser browser = new Browser(site))
+            {
+                Register(browser, user, "secret1", "?ReturnUrl=http%3a%2f%2fexample.com%2f");
+
+                Assert.Equal(new Uri(site.BaseAddress), browser.Address);
+                Assert.Contains(user, browser.Html);
+            }
+        }
+
+        [Fact]
         public void AConfirmationThatDoesNotMatchCreatesNobody()
         {
             using (Browser browser = new Browser(site))
