@@ -80,10 +80,7 @@ namespace System.Data.Services
             if (operation != null && operation.IsDefined(typeof(WebGetAttribute), true))
             {
                 RequireGet(request);
-                if (!Allows(config.GetServiceOperationRights(name), ServiceOperationRights.AllRead))
-                {
-                    throw new HttpException(403, "Forbidden: " + name);
-                }
+                Require(config.GetServiceOperationRights(name), ServiceOperationRights.AllRead, name);
                 object[] args = operation.GetParameters()
                     .Select(p => Literal(request.QueryString[p.Name], p.ParameterType)).ToArray();
                 object result = operation.Invoke(this, args);
@@ -237,11 +234,11 @@ namespace System.Data.Services
             return (Convert.ToInt64(rights) & want) == want;
         }
 
-        private static void Require(EntitySetRights rights, EntitySetRights wanted, string setName)
+        private static void Require<TRights>(TRights rights, TRights wanted, string name)
         {
             if (!Allows(rights, wanted))
             {
-                throw new HttpException(403, "Forbidden: " + setName);
+                throw new HttpException(403, "Forbidden: " + name);
             }
         }
 
