@@ -30,8 +30,7 @@ namespace ODemoApp
         [WebGet]
         public IEnumerable<GetGroupsByZip_Result> GetGroupsByZip(string sZip)
         {
-            var res = this.CurrentDataSource.GetGroupsByZip(sZip, 15, 0);
-            return res.AsEnumerable();
+            return this.CurrentDataSource.GetGroupsByZip(sZip, 15, 0).AsEnumerable();
         }
     }
 }
